@@ -29,16 +29,22 @@ namespace Ixvotec
 
         private void button_Picture_Click(object sender, System.EventArgs e)
         {
-            if (new PictureDialog(Setting.bitmap).ShowDialog() == DialogResult.OK)
+            using (PictureDialog Dialog = new PictureDialog(Setting.bitmap))
             {
-                Setting.bitmap = PictureDialog.NewBitmap;
-                pictureBox_Bitmap.Image = Setting.bitmap;
+                if (Dialog.ShowDialog() == DialogResult.OK)
+                {
+                    Setting.bitmap = PictureDialog.NewBitmap;
+                    pictureBox_Bitmap.Image = Setting.bitmap;
+                }
             }
         }
 
         private void button_Config_Click(object sender, System.EventArgs e)
         {
-            new ConfigForm().ShowDialog();
+            using (ConfigForm Dialog = new ConfigForm())
+            {
+                Dialog.ShowDialog();
+            }
         }
     }
 }

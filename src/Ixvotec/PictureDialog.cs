@@ -59,6 +59,7 @@ namespace Ixvotec
 
         private void trackBar_Density_Scroll(object sender, EventArgs e)
         {
+            pictureBox1.Image?.Dispose();
             pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
         }
 
@@ -71,9 +72,13 @@ namespace Ixvotec
                     try
                     {
 
-                        BitmapOrg = new Bitmap(OpenPictureDialog.FileName);
+                        using (Bitmap FileBitmap = new Bitmap(OpenPictureDialog.FileName))
+                        {
+                            BitmapOrg = new Bitmap(FileBitmap);
+                        }
                         BitmapSmall = ScalePicture(BitmapOrg, 128, 64);
                         BitmapLarge = ScalePicture(BitmapSmall, 256, 128);
+                        pictureBox1.Image?.Dispose();
                         pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
 
                     }
@@ -93,6 +98,7 @@ namespace Ixvotec
             }
             BitmapSmall = ScalePicture(BitmapOrg, 128, 64);
             BitmapLarge = ScalePicture(BitmapSmall, 256, 128);
+            pictureBox1.Image?.Dispose();
             pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
         }
         #endregion
@@ -126,7 +132,10 @@ namespace Ixvotec
                 TgY = OrgImage.Height / ratioY;
             }
 
-            return (Bitmap)GetResizedImage(OrgImage, new Rectangle(0, 0, (int)TgX, (int)TgY), TgImage.Width, TgImage.Height,checkBox_InvBack.Checked);
+            using (TgImage)
+            {
+                return (Bitmap)GetResizedImage(OrgImage, new Rectangle(0, 0, (int)TgX, (int)TgY), TgImage.Width, TgImage.Height,checkBox_InvBack.Checked);
+            }
         }
 
         private Image GetResizedImage(Image OrgImage, Rectangle rect, int SizeX, int SizeY,bool background)

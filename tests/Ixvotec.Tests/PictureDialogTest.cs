@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -45,7 +47,13 @@ namespace Ixvotec.Tests
             Assert.Equal(Light, result.GetPixel(100, 10).ToArgb());
 
             PictureDialog dialog = Open(GreyAndWhite());
-            ((TrackBar)dialog.Controls["trackBar_Density"]).Value = 50;
+            TrackBar density = (TrackBar)dialog.Controls["trackBar_Density"];
+            Image shown = ((PictureBox)dialog.Controls["pictureBox1"]).Image;
+            density.Value = 50;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(density, new object[] { EventArgs.Empty });
+            // The picture shown before the scroll is released.
+            Assert.Throws<ArgumentException>(() => shown.Width);
             result = Ok(dialog);
             Assert.Equal(Light, result.GetPixel(10, 10).ToArgb());
         }
@@ -72,7 +80,9 @@ namespace Ixvotec.Tests
 
             PictureDialog dialog = Open(square);
             CheckBox invBack = (CheckBox)dialog.Controls["checkBox_InvBack"];
+            Image shown = ((PictureBox)dialog.Controls["pictureBox1"]).Image;
             invBack.CheckState = CheckState.Checked;
+            Assert.Throws<ArgumentException>(() => shown.Width);
             Bitmap result = Ok(dialog);
             Assert.Equal(new Size(128, 64), result.Size);
             Assert.Equal(Light, result.GetPixel(5, 32).ToArgb());
