@@ -39,7 +39,7 @@ namespace Ixvotec
             if (BitmapSmall != null)
             {
                 BitmapLarge = ScalePicture(BitmapSmall, 256, 128);
-                pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
+                pictureBox1.Image = ConvertPicture(BitmapLarge, trackBar_Density.Value);
             }
         }
 
@@ -60,7 +60,7 @@ namespace Ixvotec
         private void trackBar_Density_Scroll(object sender, EventArgs e)
         {
             pictureBox1.Image?.Dispose();
-            pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
+            pictureBox1.Image = ConvertPicture(BitmapLarge, trackBar_Density.Value);
         }
 
         private void PictureDialog_Shown(object sender, EventArgs e)
@@ -79,7 +79,7 @@ namespace Ixvotec
                         BitmapSmall = ScalePicture(BitmapOrg, 128, 64);
                         BitmapLarge = ScalePicture(BitmapSmall, 256, 128);
                         pictureBox1.Image?.Dispose();
-                        pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
+                        pictureBox1.Image = ConvertPicture(BitmapLarge, trackBar_Density.Value);
 
                     }
                     catch
@@ -99,7 +99,7 @@ namespace Ixvotec
             BitmapSmall = ScalePicture(BitmapOrg, 128, 64);
             BitmapLarge = ScalePicture(BitmapSmall, 256, 128);
             pictureBox1.Image?.Dispose();
-            pictureBox1.Image = (Image)ConvertPicture(BitmapLarge, trackBar_Density.Value);
+            pictureBox1.Image = ConvertPicture(BitmapLarge, trackBar_Density.Value);
         }
         #endregion
         /// <summary>
@@ -118,8 +118,8 @@ namespace Ixvotec
 
             Bitmap TgImage = new Bitmap(Width, Height);
 
-            ratioX = (float)OrgImage.Width / (float)Width;
-            ratioY = (float)OrgImage.Height / (float)Height;
+            ratioX = (float)OrgImage.Width / Width;
+            ratioY = (float)OrgImage.Height / Height;
 
             if (ratioX > ratioY)
             {
