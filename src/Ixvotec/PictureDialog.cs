@@ -116,8 +116,6 @@ namespace Ixvotec
             float ratioX;
             float ratioY;
 
-            Bitmap TgImage = new Bitmap(Width, Height);
-
             ratioX = (float)OrgImage.Width / Width;
             ratioY = (float)OrgImage.Height / Height;
 
@@ -132,10 +130,7 @@ namespace Ixvotec
                 TgY = OrgImage.Height / ratioY;
             }
 
-            using (TgImage)
-            {
-                return (Bitmap)GetResizedImage(OrgImage, new Rectangle(0, 0, (int)TgX, (int)TgY), TgImage.Width, TgImage.Height,checkBox_InvBack.Checked);
-            }
+            return (Bitmap)GetResizedImage(OrgImage, new Rectangle(0, 0, (int)TgX, (int)TgY), Width, Height,checkBox_InvBack.Checked);
         }
 
         private Image GetResizedImage(Image OrgImage, Rectangle rect, int SizeX, int SizeY,bool background)
