@@ -22,9 +22,7 @@ namespace Ixvotec
             // Default value of TrackBar
             trackBar_Density.Value = 128;
             // Use Picture as Display
-            {
-                NewBitmap = BitmapOrg = BitmapSmall = Picture;
-            }
+            NewBitmap = BitmapOrg = BitmapSmall = Picture;
             // Filter for File Dialog
             OpenPictureDialog.Filter = "Bitmap (*.bmp)|*.bmp"
                 + "|Graphics Interchange Format (*.gif)|*.gif"
