@@ -35,14 +35,14 @@ namespace Ixvotec.Datastructors
             return instance;
         }
 
-        public GraphicSetting getSetting(int line)
+        public GraphicSetting getSetting(int position)
         {
-            return settings[line];
+            return settings[position];
         }
 
-        public void setSetting(int line, GraphicSetting setting)
+        public void setSetting(int position, GraphicSetting setting)
         {
-            settings[line] = setting;
+            settings[position] = setting;
         }
     }
 }
