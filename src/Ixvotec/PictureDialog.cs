@@ -162,30 +162,30 @@ namespace Ixvotec
       /// <summary>
       /// Convert picture to a two colour picture
       /// </summary>
-      /// <param name="TmpMap1">Raw Picture</param>
-      /// <param name="Val">Threshold</param>
+      /// <param name="RawPicture">Raw Picture</param>
+      /// <param name="Threshold">Threshold</param>
       /// <returns>Two colour bitmap</returns>
-        private Bitmap ConvertPicture(Bitmap TmpMap1, int Val)
+        private Bitmap ConvertPicture(Bitmap RawPicture, int Threshold)
         {
             Color TmpColor;
             int bw;
-            Bitmap TmpMap2 = new Bitmap(TmpMap1.Width, TmpMap1.Height);
+            Bitmap TwoColourPicture = new Bitmap(RawPicture.Width, RawPicture.Height);
 
-            for (int y = 0; y < TmpMap1.Height; y++)
+            for (int y = 0; y < RawPicture.Height; y++)
             {
-                for (int x = 0; x < TmpMap1.Width; x++)
+                for (int x = 0; x < RawPicture.Width; x++)
                 {
-                    TmpColor = TmpMap1.GetPixel(x, y);
+                    TmpColor = RawPicture.GetPixel(x, y);
                     bw = (TmpColor.R + TmpColor.G + TmpColor.B) / 3;
-                    if ( bw < Val )
+                    if ( bw < Threshold )
                     {
                         if (checkBox_ColorInv.Checked)
                         {
-                            TmpMap2.SetPixel(x, y, Color.FromArgb(0, 251, 255));
+                            TwoColourPicture.SetPixel(x, y, Color.FromArgb(0, 251, 255));
                         }
                         else
                         {
-                            TmpMap2.SetPixel(x, y, Color.MidnightBlue);
+                            TwoColourPicture.SetPixel(x, y, Color.MidnightBlue);
                         }
 
                     }
@@ -193,17 +193,17 @@ namespace Ixvotec
                     {
                         if (checkBox_ColorInv.Checked)
                         {
-                            TmpMap2.SetPixel(x, y, Color.MidnightBlue);
+                            TwoColourPicture.SetPixel(x, y, Color.MidnightBlue);
                         }
                         else
                         {
-                            TmpMap2.SetPixel(x, y, Color.FromArgb(0, 251, 255));
+                            TwoColourPicture.SetPixel(x, y, Color.FromArgb(0, 251, 255));
                         }
                     }
                 }
             }
 
-            return TmpMap2;
+            return TwoColourPicture;
 
         }
     }
